@@ -1,5 +1,4 @@
 using Air.Supplier.Common.Domain.Enums;
-using DataAccess.Core.Entities.FlightPrice;
 
 namespace DataAccess.Core.Entities.AirticketLog;
 
