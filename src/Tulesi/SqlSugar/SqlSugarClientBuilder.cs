@@ -13,6 +13,13 @@ public static class SqlSugarClientBuilder
     private static readonly ConcurrentDictionary<string, SqlSugarClient> Clients = new();
 
     /// <summary>
+    /// Read once, on first use: the Create methods run on every access to a SqlSugarContext property.
+    /// </summary>
+    private static readonly JsonElement ConnectionStrings = JsonDocument
+        .Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "appsettings.json")))
+        .RootElement.GetProperty("ConnectionStrings");
+
+    /// <summary>
     /// A new SQL Server client on every call.
     /// </summary>
     public static SqlSugarClient CreateSqlServerSugarClient(string name) => Create(name, DbType.SqlServer);
@@ -32,13 +39,9 @@ public static class SqlSugarClientBuilder
     /// </summary>
     public static SqlSugarClient GetClickHouseSugarClient(string name) => Clients.GetOrAdd(name, key => Create(key, DbType.ClickHouse));
 
-    private static SqlSugarClient Create(string name, DbType dbType)
+    private static SqlSugarClient Create(string name, DbType dbType) => new(new ConnectionConfig
     {
-        using var settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "appsettings.json")));
-        return new SqlSugarClient(new ConnectionConfig
-        {
-            ConnectionString = settings.RootElement.GetProperty("ConnectionStrings").GetProperty(name).GetString(),
-            DbType = dbType
-        });
-    }
+        ConnectionString = ConnectionStrings.GetProperty(name).GetString(),
+        DbType = dbType
+    });
 }
