@@ -1,4 +1,5 @@
 // Stand-in for the SqlSugar ORM, written for this project: how an entity maps to its MariaDB table and columns.
+using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
@@ -23,7 +24,9 @@ internal class EntityMap
         [typeof(Guid)] = "CHAR(36)"
     };
 
-    public EntityMap(Type type)
+    private static readonly ConcurrentDictionary<Type, EntityMap> Maps = new();
+
+    private EntityMap(Type type)
     {
         Type = type;
         Columns = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
@@ -38,7 +41,14 @@ internal class EntityMap
     public PropertyInfo? Key { get; }
     public SplitType? Split { get; }
 
+    /// <summary>
+    /// The map of an entity class, built once.
+    /// </summary>
+    public static EntityMap Of(Type type) => Maps.GetOrAdd(type, key => new EntityMap(key));
+
     public static string Quote(string name) => $"`{name}`";
+
+    public static string ColumnList(IEnumerable<PropertyInfo> columns) => string.Join(", ", columns.Select(p => Quote(p.Name)));
 
     public static bool IsIdentity(PropertyInfo column) => column.GetCustomAttribute<SugarColumnAttribute>()?.IsIdentity == true;
 

@@ -54,7 +54,7 @@ public class CodeFirst
     /// </summary>
     public void InitTables<T>()
     {
-        var map = new EntityMap(typeof(T));
+        var map = EntityMap.Of(typeof(T));
         InitTable(map, map.TableName(DateTime.Now));
     }
 
@@ -68,7 +68,7 @@ public class Insertable<T> where T : class, new()
 {
     private readonly SqlSugarClient _client;
     private readonly T _entity;
-    private readonly EntityMap _map = new(typeof(T));
+    private readonly EntityMap _map = EntityMap.Of(typeof(T));
 
     internal Insertable(SqlSugarClient client, T entity)
     {
@@ -99,7 +99,7 @@ public class Insertable<T> where T : class, new()
     private int Execute(Func<MySqlCommand, int> work)
     {
         var columns = _map.Columns.Where(p => !EntityMap.IsIdentity(p)).ToArray();
-        var sql = $"INSERT INTO {EntityMap.Quote(_map.TableName(_entity))} ({string.Join(", ", columns.Select(p => EntityMap.Quote(p.Name)))}) " +
+        var sql = $"INSERT INTO {EntityMap.Quote(_map.TableName(_entity))} ({EntityMap.ColumnList(columns)}) " +
                   $"VALUES ({string.Join(", ", columns.Select((_, i) => $"@p{i}"))})";
         return _client.Run(sql, work, columns.Select(p => p.GetValue(_entity)).ToArray());
     }
@@ -111,7 +111,7 @@ public class Insertable<T> where T : class, new()
 public class Queryable<T> where T : class, new()
 {
     private readonly SqlSugarClient _client;
-    private readonly EntityMap _map = new(typeof(T));
+    private readonly EntityMap _map = EntityMap.Of(typeof(T));
     private List<string> _tables;
 
     internal Queryable(SqlSugarClient client)
@@ -139,5 +139,5 @@ public class Queryable<T> where T : class, new()
         _tables.SelectMany(table => Select(table, $" WHERE {EntityMap.Quote(_map.Key!.Name)} = @p0", key)).FirstOrDefault();
 
     private List<T> Select(string table, string where, params object?[] values) =>
-        _client.Query($"SELECT {string.Join(", ", _map.Columns.Select(p => EntityMap.Quote(p.Name)))} FROM {EntityMap.Quote(table)}{where}", _map.Read<T>, values);
+        _client.Query($"SELECT {EntityMap.ColumnList(_map.Columns)} FROM {EntityMap.Quote(table)}{where}", _map.Read<T>, values);
 }
