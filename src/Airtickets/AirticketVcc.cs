@@ -124,8 +124,10 @@ namespace DataAccess.Core.Entities.Airtickets
         public string validityDate { get; set; }
 
         /// <summary>
-        /// 卡的CVV
+        /// 卡的CVV，不入库
         /// </summary>
+        [SugarColumn(IsIgnore = true)]
+        [NotMapped]
         public string cvv { get; set; }
 
         /// <summary>

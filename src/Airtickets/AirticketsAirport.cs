@@ -6,12 +6,11 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace DataAccess.Core.Entities.Airtickets
 {
     /// <summary>
-    /// EF treats this key as database-generated; the SugarColumn here does not set IsIdentity,
-    /// unlike AirticketsCarrier.
+    /// EF and SqlSugar both treat this key as database-generated, like AirticketsCarrier.
     /// </summary>
     public class AirticketsAirport
     {
-        [SugarColumn(IsPrimaryKey = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int AirticketsAirportId { get; set; }

@@ -11,9 +11,9 @@ namespace DataAccess.Core.Entities.Airtickets
     public class AirticketsMenu
     {
         /// <summary>
-        /// EF treats this key as database-generated; the SugarColumn does not set IsIdentity.
+        /// EF and SqlSugar both treat this key as database-generated.
         /// </summary>
-        [SugarColumn(IsPrimaryKey = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Id { get; set; }

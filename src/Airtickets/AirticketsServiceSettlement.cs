@@ -17,7 +17,7 @@ namespace DataAccess.Core.Entities.Airtickets
         /// 主鍵ID
         /// </summary>
         [Key]
-        [SugarColumn(IsPrimaryKey = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int AirticketsServiceSettlementId { get; set; }
 

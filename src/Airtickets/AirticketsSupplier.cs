@@ -12,7 +12,7 @@ namespace DataAccess.Core.Entities.Airtickets
         /// Identity column, so the database assigns the id and it stays zero until insert.
         /// AirticketsSupplierConfig uses this same value as its own key.
         /// </summary>
-        [SugarColumn(IsPrimaryKey = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         /// <summary>

@@ -20,7 +20,7 @@ namespace DataAccess.Core.Entities.Airtickets
         /// Identity key assigned by the database on insert.
         /// </summary>
         [Key]
-        [SugarColumn(IsPrimaryKey = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int AirticketsSupplierOrderId { get; set; }
 

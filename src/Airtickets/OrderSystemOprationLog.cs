@@ -13,6 +13,7 @@ namespace DataAccess.Core.Entities.Airtickets
         /// 采购单ID
         /// </summary>
         [Key]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int UserOprationOrderId { get; set; }
 

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using DataAccess.Core.Entities.AirticketLog;
 using DataAccess.Core.Entities.Airtickets;
@@ -56,19 +57,21 @@ public class EntityTests : IClassFixture<EmptyDatabases>
     public void DatabaseAssignsIdentityKeys()
     {
         var db = SqlSugarContext.Airtickets;
-        db.CodeFirst.InitTables<PlatformRefundOrder>();
-        var refund = new PlatformRefundOrder { OrderId = 7, CreateTime = Day };
-        var first = refund.RefundOrderId = db.Insertable(refund).ExecuteReturnIdentity();
-        // The key is set now, and the insert leaves it out all the same.
-        refund.RefundOrderId = db.Insertable(refund).ExecuteReturnIdentity();
-        Assert.NotEqual(first, refund.RefundOrderId);
-        Assert.Equal(Values(refund), Values(db.Queryable<PlatformRefundOrder>().InSingle(refund.RefundOrderId)));
-
         db.CodeFirst.InitTables<AirticketsSupplierOrder>();
         db.Insertable(new AirticketsSupplierOrder { OrderId = -1 }).ExecuteCommand();
         db.Insertable(new AirticketsSupplierOrder { OrderId = -1 }).ExecuteCommand();
         var ids = db.Queryable<AirticketsSupplierOrder>().ToList().Where(o => o.OrderId == -1).Select(o => o.AirticketsSupplierOrderId).ToList();
         Assert.Equal(2, ids.Where(id => id > 0).Distinct().Count());
+    }
+
+    [Fact]
+    public void CardVerificationCodeIsNotStored()
+    {
+        var db = SqlSugarContext.Airtickets;
+        db.CodeFirst.InitTables<AirticketVcc>();
+        var card = new AirticketVcc { VCCMakeCardLogId = Guid.NewGuid(), cardNo = "123456789012345", validityDate = "12/28", cvv = "123" };
+        db.Insertable(card).ExecuteCommand();
+        Assert.Null(db.Queryable<AirticketVcc>().InSingle(card.VCCMakeCardLogId).cvv);
     }
 
     [Fact]
@@ -121,8 +124,13 @@ public class EntityTests : IClassFixture<EmptyDatabases>
         else
         {
             db.CodeFirst.InitTables<T>();
-            if (key?.GetCustomAttribute<SugarColumnAttribute>()?.IsIdentity == true)
+            if (key?.GetCustomAttribute<SugarColumnAttribute>()?.IsIdentity == true
+                || key?.GetCustomAttribute<DatabaseGeneratedAttribute>()?.DatabaseGeneratedOption == DatabaseGeneratedOption.Identity)
+            {
+                // The key is set, and the insert leaves it out all the same: a second insert adds a row.
+                db.Insertable(entity).ExecuteReturnIdentity();
                 key.SetValue(entity, db.Insertable(entity).ExecuteReturnIdentity());
+            }
             else
                 db.Insertable(entity).ExecuteCommand();
             stored = key == null
